@@ -33,7 +33,7 @@ namespace OmakoiraMobileApp.Data
         /// Endpoint paths below begin with "/", so they are appended straight to this base with no
         /// separator added.
         /// </summary>
-        private readonly string New_Url = "https://api.omakoira.example/ServiceAPI";
+        private readonly string New_Url = WS_UrlConfig.url_new_web_api;
         /// <summary>
         /// Raised with the service name, or "probe", whenever a call fails. The returned value
         /// alone cannot tell a failure from an empty answer.
@@ -53,7 +53,7 @@ namespace OmakoiraMobileApp.Data
         /// </summary>
         public bool ProbeNetworkStatus()
         {
-            string full_url = "https://apps.omakoira.example/";
+            string full_url = WS_UrlConfig.url_probe;
 
             string response_string = string.Empty;
             string error_message = string.Empty;
