@@ -11,6 +11,7 @@ namespace OmaKoiraAppDataObjects
         {
             this.Id = source.Id;
             this.Koira = source.Koira;
+            this.Tyyppi = source.TyypiId;
             this.MuutOmistajat = source.MuutOmistajat;
             this.Lisatiedot = source.Lisätiedot;
             this.Paino = source.Paino;
@@ -22,8 +23,8 @@ namespace OmaKoiraAppDataObjects
         public int Id { get; set; }
         public int Koira { get; set; }
         /// <summary>
-        /// Not set by the constructor because the source holds Tyyppi as a string. It stays 0
-        /// unless set afterwards.
+        /// The type id, copied from the source's TyypiId: the source's own Tyyppi is the type's
+        /// name as a string.
         /// </summary>
         public int Tyyppi { get; set; }
         public bool MuutOmistajat { get; set; }
