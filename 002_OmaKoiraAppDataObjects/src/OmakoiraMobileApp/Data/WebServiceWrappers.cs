@@ -8,19 +8,19 @@ namespace OmakoiraMobileApp.Data
     /// </summary>
     public class WebServiceRequestWrapper
     {
+        private readonly object parameters;
+
         public WebServiceRequestWrapper(object parameters)
         {
-            Haku = parameters;
+            this.parameters = parameters;
         }
-
-        public object Haku { get; set; }
 
         /// <summary>
         /// The JSON {"Haku": parameters}.
         /// </summary>
         public override string ToString()
         {
-            return JsonConvert.SerializeObject(this);
+            return JsonConvert.SerializeObject(new { Haku = parameters });
         }
     }
 
