@@ -1,8 +1,9 @@
 namespace OmakoiraMobileApp.Data.Resources
 {
     /// <summary>
-    /// The addresses of the web service. OmaKoiraAppWS reads them when it calls, so a run can
-    /// point the client at another machine by setting them first.
+    /// The addresses of the web service. OmaKoiraAppWS reads url_new_web_api when it is created
+    /// and the other two when it calls, so a run can point the client at another machine by
+    /// setting them before it creates the client.
     /// </summary>
     public static class WS_UrlConfig
     {
