@@ -1,5 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using OmakoiraMobileApp.Data;
@@ -140,6 +145,64 @@ namespace OmakoiraMobileApp.Tests
 
             Assert.False(NewClient().ProbeNetworkStatus());
             Assert.Equal(new[] { "error probe" }, events);
+        }
+
+        /// <summary>
+        /// Each kind of call lets go of its connection when it ends: the server answers the one
+        /// request and then sees the client close the connection, not keep it open.
+        /// </summary>
+        [Theory]
+        [InlineData("probe")]
+        [InlineData("older")]
+        [InlineData("newer")]
+        public async Task EachCallClosesItsConnectionWhenItEnds(string call)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string baseUrl = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
+            WS_UrlConfig.url_probe = WS_UrlConfig.url_json_web_api = baseUrl + "/";
+            WS_UrlConfig.url_new_web_api = baseUrl;
+            Task<bool> closed = Task.Run(() => AnswerOnceAndWaitForClose(listener));
+
+            OmaKoiraAppWS ws = NewClient();
+            if (call == "probe")
+                Assert.True(ws.ProbeNetworkStatus());
+            else if (call == "older")
+                Assert.Null(ws.OmakoiraApp_Koirat(Identity()));
+            else
+                Assert.Null(await ws.Omakoira_Maalista(Identity(), 7, "abc"));
+
+            Assert.True(await closed);
+            listener.Stop();
+        }
+
+        private static bool AnswerOnceAndWaitForClose(TcpListener listener)
+        {
+            using (TcpClient client = listener.AcceptTcpClient())
+            {
+                client.ReceiveTimeout = 5000;
+                NetworkStream stream = client.GetStream();
+                string head = "";
+                while (!head.EndsWith("\r\n\r\n"))
+                {
+                    int b = stream.ReadByte();
+                    if (b < 0)
+                        return false;
+                    head += (char)b;
+                }
+                Match length = Regex.Match(head, @"Content-Length: (\d+)", RegexOptions.IgnoreCase);
+                for (int i = length.Success ? int.Parse(length.Groups[1].Value) : 0; i > 0; i--)
+                    stream.ReadByte();
+                stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\n{}"));
+                try
+                {
+                    return stream.Read(new byte[1], 0, 1) == 0;
+                }
+                catch (IOException)
+                {
+                    return false;
+                }
+            }
         }
     }
 }

@@ -65,11 +65,11 @@ namespace OmakoiraMobileApp.Data
                 // The probe asks for HTML because it targets the web page, not a JSON service.
                 httpRequest.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("text/html"));
 
-                var httpClient = new HttpClient(new NativeMessageHandler());
+                using var httpClient = new HttpClient(new NativeMessageHandler());
                 // The probe gives up after 20 seconds. A timeout surfaces as an exception and ends
                 // in the catch block.
                 httpClient.Timeout = TimeSpan.FromSeconds(20);
-                HttpResponseMessage httpResponse =
+                using HttpResponseMessage httpResponse =
                     Task.Run(() => httpClient.SendAsync(httpRequest, HttpCompletionOption.ResponseContentRead)).Result;
                 // The body is read before the status check so that a non-success answer can pass
                 // its text on in the error event. When the request itself failed, error_message
@@ -128,7 +128,7 @@ namespace OmakoiraMobileApp.Data
 
                 }
 
-                var httpClient = new HttpClient(new NativeMessageHandler());
+                using var httpClient = new HttpClient(new NativeMessageHandler());
                 // 20-second limit, the same as the probe. Expiry throws and is reported like any
                 // other failure.
                 httpClient.Timeout = TimeSpan.FromSeconds(20);
@@ -157,7 +157,7 @@ namespace OmakoiraMobileApp.Data
                 // The request is re-pointed at the final URL here, after all headers are set.
                 // Sending before this line would omit the query string.
                 httpRequest.RequestUri = new Uri(request_url);
-                var response = await httpClient.SendAsync(httpRequest, HttpCompletionOption.ResponseContentRead);
+                using var response = await httpClient.SendAsync(httpRequest, HttpCompletionOption.ResponseContentRead);
                 // The body is read before the status check, but on failure it is not passed to the
                 // event, which gets an empty message.
                 string answer_string = await response.Content.ReadAsStringAsync();
@@ -203,10 +203,10 @@ namespace OmakoiraMobileApp.Data
                 httpRequest.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 httpRequest.Content = new StringContent(wsData, Encoding.UTF8, "application/json");
 
-                var httpClient = new HttpClient(new NativeMessageHandler());
+                using var httpClient = new HttpClient(new NativeMessageHandler());
                 // The same Task.Run-then-.Result pattern as the probe keeps a caller on a UI
                 // context from deadlocking while it blocks.
-                HttpResponseMessage httpResponse = Task.Run(() => httpClient.SendAsync(httpRequest, HttpCompletionOption.ResponseContentRead)).Result;
+                using HttpResponseMessage httpResponse = Task.Run(() => httpClient.SendAsync(httpRequest, HttpCompletionOption.ResponseContentRead)).Result;
 
                 // 1.) Bad Request, answer object is in content          
                 string answer_string = Task.Run(async ()=> await httpResponse.Content.ReadAsStringAsync()).Result;
