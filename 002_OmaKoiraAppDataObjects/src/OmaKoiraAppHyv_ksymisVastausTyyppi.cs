@@ -3,7 +3,7 @@ namespace OmaKoiraAppDataObjects
     /// <summary>
     /// Answer to one question, matched by Id.
     /// </summary>
-    public class OmaKoiraAppHyväksymisVastusTyyppi
+    public class OmaKoiraAppHyväksymisVastausTyyppi
     {
         public int Id { get; set; }
         public string Arvo { get; set; } = "";
