@@ -237,15 +237,13 @@ namespace OmakoiraMobileApp.Data
             // compiler or a tool inlines it, the reported name can differ, so these methods rely
             // on not being inlined.
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_PoistaKuva returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_PoistaKuva>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_PoistaKuva>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_HaeOmakoiraWebLinkki OmakoiraApp_HaeOmakoiraWebLinkki(OmakoiraApp_HakuParametrit_HaeOmakoiraWebLinkki Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_HaeOmakoiraWebLinkki returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_HaeOmakoiraWebLinkki>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_HaeOmakoiraWebLinkki>(wsName, Haku);
         }
 
         /// <summary>
@@ -255,8 +253,7 @@ namespace OmakoiraMobileApp.Data
         public OmakoiraApp_Vastaustyyppi_Kirjautuminen OmakoiraApp_Kirjaudu(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Kirjautuminen returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Kirjautuminen>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Kirjautuminen>(wsName, Haku);
         }
 
         /// <summary>
@@ -266,8 +263,7 @@ namespace OmakoiraMobileApp.Data
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_KirjauduUlos(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         /// <summary>
@@ -277,120 +273,103 @@ namespace OmakoiraMobileApp.Data
         public OmakoiraApp_Vastaustyyppi_TarkastaTunniste OmakoiraApp_TarkastaTunniste(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_TarkastaTunniste returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_TarkastaTunniste>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_TarkastaTunniste>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_TallennaTunnistusmerkintä(OmakoiraApp_HakuParametrit_TallennaTunnistusmerkintä Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_PoistaTunnistusmerkintä(OmakoiraApp_HakuParametrit_PoistaTunnistusmerkintä Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueTunnistusmerkittäväPentue OmakoiraApp_LueTunnistusmerkittäväPentue(OmakoiraApp_HakuParametrit_LueTunnistusmerkittäväPentue Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueTunnistusmerkittäväPentue returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueTunnistusmerkittäväPentue>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueTunnistusmerkittäväPentue>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueTunnistusmerkittäväKoira OmakoiraApp_LueTunnistusmerkittäväKoira(OmakoiraApp_HakuParametrit_LueTunnistusmerkittäväKoira Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueTunnistusmerkittäväKoira returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueTunnistusmerkittäväKoira>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueTunnistusmerkittäväKoira>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_HyväksyKäyttöehdot(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Jäsenyys OmakoiraApp_Jäsenyystiedot(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Jäsenyys returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Jäsenyys>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Jäsenyys>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Jäsenedut OmakoiraApp_Jäsenedut(OmakoiraApp_HakuParametrit_Jäsenedut Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Jäsenedut returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Jäsenedut>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Jäsenedut>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Yhteystiedot OmakoiraApp_Yhteystiedot_Lue(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Yhteystiedot returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Yhteystiedot>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Yhteystiedot>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_Yhteystiedot_Tallenna(OmakoiraApp_HakuParametrit_TallennaYhteystiedot Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Koirat OmakoiraApp_Koirat(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Koirat returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Koirat>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Koirat>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_KoiranRokotukset OmakoiraApp_KoiranRokotukset(OmakoiraApp_HakuParametrit_KoiranRokotukset Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_KoiranRokotukset returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_KoiranRokotukset>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_KoiranRokotukset>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Pätevyydet OmakoiraApp_Pätevyydet(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Pätevyydet returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Pätevyydet>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Pätevyydet>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Luottamustehtävät OmakoiraApp_Luottamustehtävät(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Luottamustehtävät returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Luottamustehtävät>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Luottamustehtävät>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_TallennaKuva OmakoiraApp_TallennaKuva(OmakoiraApp_HakuParametrit_TallennaKuva Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_TallennaKuva returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_TallennaKuva>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_TallennaKuva>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_TallennaKoiranKuva OmakoiraApp_TallennaKoiranKuva(OmakoiraApp_HakuParametrit_TallennaKoiranKuva Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_TallennaKoiranKuva returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_TallennaKoiranKuva>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_TallennaKoiranKuva>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_TallennaKoiranTiedot(OmakoiraApp_HakuParametrit_TallennaKoiranTiedot Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         /// <summary>
@@ -400,267 +379,229 @@ namespace OmakoiraMobileApp.Data
         public OmakoiraApp_Vastaustyyppi_TuomariJaToimitsijaKortit OmakoiraApp_TuomariJaTomitsijaKortit(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_TuomariJaToimitsijaKortit returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_TuomariJaToimitsijaKortit>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_TuomariJaToimitsijaKortit>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_TuomariAktiivisuus OmakoiraApp_TuomariAktiivisuus(OmakoiraApp_HakuParametrit_TuomariAktiivisuus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_TuomariAktiivisuus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_TuomariAktiivisuus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_TuomariAktiivisuus>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_UlkomuototuomariAktiivisuus OmakoiraApp_UlkomuototuomariAktiivisuus(OmakoiraApp_HakuParametrit_UlkomuototuomariAktiivisuus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_UlkomuototuomariAktiivisuus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_UlkomuototuomariAktiivisuus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_UlkomuototuomariAktiivisuus>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_VastaavaKoetoimitsijaAktiivisuus OmakoiraApp_VastaavaKoetoimitsijaAktiivisuus(OmakoiraApp_HakuParametrit_VastaavaKoetoimitsijaAktiivisuus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_VastaavaKoetoimitsijaAktiivisuus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_VastaavaKoetoimitsijaAktiivisuus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_VastaavaKoetoimitsijaAktiivisuus>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_KehätoimitsijaAktiivisuus OmakoiraApp_KehätoimitsijaAktiivisuus(OmakoiraApp_HakuParametrit_KehätoimitsijaAktiivisuus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_KehätoimitsijaAktiivisuus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_KehätoimitsijaAktiivisuus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_KehätoimitsijaAktiivisuus>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_PalkintotuomariAktiivisuus OmakoiraApp_PalkintotuomariAktiivisuus(OmakoiraApp_HakuParametrit_PalkintotuomariAktiivisuus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_PalkintotuomariAktiivisuus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_PalkintotuomariAktiivisuus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_PalkintotuomariAktiivisuus>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Viestit OmakoiraApp_LueViestit(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Viestit returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Viestit>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Viestit>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_PoistaViesti(OmakoiraApp_HakuParametrit_PoistaViesti Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_MerkitseViestiLuetuksi(OmakoiraApp_HakuParametrit_MerkitseViestiLuetuksi Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_TallennaViesti(OmakoiraApp_HakuParametrit_TallennaViesti Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Viestit OmakoiraApp_LueViestitLähettäjällä(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Viestit returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Viestit>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Viestit>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Terveyslausunnot OmakoiraApp_LueTerveyslausunnot(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Terveyslausunnot returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Terveyslausunnot>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Terveyslausunnot>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_HaeTerveysMaksulinkki OmakoiraApp_HaeTerveysMaksulinkki(OmakoiraApp_HakuParametrit_HaeTerveysMaksulinkki Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_HaeTerveysMaksulinkki returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_HaeTerveysMaksulinkki>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_HaeTerveysMaksulinkki>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_HaeTilattavissaOlevatLähetteet OmakoiraApp_HaeTilattavissaOlevatLähetteet(OmakoiraApp_HakuParametrit_HaeTilattavissaOlevatLähetteet Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_HaeTilattavissaOlevatLähetteet returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_HaeTilattavissaOlevatLähetteet>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_HaeTilattavissaOlevatLähetteet>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LäheteJälkimaksu OmakoiraApp_LäheteJälkimaksu(OmakoiraApp_HakuParametrit_LäheteJälkimaksu Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LäheteJälkimaksu returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LäheteJälkimaksu>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LäheteJälkimaksu>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_HaeLähetetilauksenHinta OmakoiraApp_HaeLähetetilauksenHinta(OmakoiraApp_HakuParametrit_HaeLähetetilauksenHinta Haku)
         {
              string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_HaeLähetetilauksenHinta returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_HaeLähetetilauksenHinta>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_HaeLähetetilauksenHinta>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueTerveyslähetteet OmakoiraApp_LueTerveyslähetteet(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueTerveyslähetteet returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueTerveyslähetteet>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueTerveyslähetteet>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueAvoimetMaksut OmakoiraApp_LueAvoimetMaksut(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueAvoimetMaksut returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueAvoimetMaksut>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueAvoimetMaksut>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_HaeMaksunMaksulinkki OmakoiraApp_HaeMaksunMaksulinkki(OmakoiraApp_HakuParametrit_HaeMaksunMaksulinkki Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_HaeMaksunMaksulinkki returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_HaeMaksunMaksulinkki>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_HaeMaksunMaksulinkki>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueKuvat OmakoiraApp_LueKuvat(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueKuvat returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueKuvat>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueKuvat>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueKuva OmakoiraApp_LueKuva(OmakoiraApp_HakuParametrit_LueKuva Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueKuva returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueKuva>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueKuva>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueAsetukset OmakoiraApp_LueAsetukset(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueAsetukset returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueAsetukset>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueAsetukset>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_TallennaRokotustenSiirtolupa(OmakoiraApp_HakuParametrit_TallennaRokotustenSiirtolupa Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_TallennaKuolema(OmakoiraApp_HakuParametrit_TallennaKuolema Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueKuolinsyyt OmakoiraApp_LueKuolinsyyt(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueKuolinsyyt returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueKuolinsyyt>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueKuolinsyyt>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_TyhjennäJakeluTyölista(OmakoiraAppHakuParametrit_Base Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_TallennaJakelulista OmakoiraApp_TallennaJakelulista(OmakoiraApp_HakuParametrit_TallennaJakelulista Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_TallennaJakelulista returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_TallennaJakelulista>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_TallennaJakelulista>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_SiirräTyölistaJakeluun(OmakoiraApp_HakuParametrit_SiirräTyölistaJakeluun Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_RekisteröidyPushViesteihin(OmakoiraApp_HakuParametrit_RekisteröidyPushViesteihin Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_PoistaRekisteröintiPushViesteihin(OmakoiraApp_HakuParametrit_PoistaRekisteröintiPushViesteihin Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_Omistajamuutos OmakoiraApp_Omistajamuutos(OmakoiraApp_HakuParametrit_Omistajamuutos Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_Omistajamuutos returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_Omistajamuutos>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_Omistajamuutos>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_KoiranTiedot OmakoiraApp_KoiranTiedot(OmakoiraApp_HakuParametrit_KoiranTiedot Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_KoiranTiedot returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_KoiranTiedot>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_KoiranTiedot>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_TallennaKatoamisilmoitus OmakoiraApp_TallennaKatoamisilmoitus(OmakoiraApp_HakuParametrit_TallennaKatoamisilmoitus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_TallennaKatoamisilmoitus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_TallennaKatoamisilmoitus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_TallennaKatoamisilmoitus>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueParametrit OmakoiraApp_LueParametrit(OmakoiraApp_HakuParametrit_LueParametrit Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueParametrit returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueParametrit>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueParametrit>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LuePaikkakunnat OmakoiraApp_LuePaikkakunnat(OmakoiraApp_HakuParametrit_LuePaikkakunnat Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LuePaikkakunnat returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LuePaikkakunnat>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LuePaikkakunnat>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueKadonnutKoira OmakoiraApp_LueKadonnutKoira(OmakoiraApp_HakuParametrit_LueKadonnutKoira Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueKadonnutKoira returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueKadonnutKoira>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueKadonnutKoira>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueKadonneetKoirat OmakoiraApp_LueKadonneetKoirat(OmakoiraApp_HakuParametrit_LueKadonneetKoirat Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueKadonneetKoirat returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueKadonneetKoirat>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueKadonneetKoirat>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_PoistaKuvaKadonnutKoira OmakoiraApp_PoistaKuvaKadonnutKoira(OmakoiraApp_HakuParametrit_PoistaKuvaKadonnutKoira Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_PoistaKuvaKadonnutKoira returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_PoistaKuvaKadonnutKoira>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_PoistaKuvaKadonnutKoira>(wsName, Haku);
         }
 
         /// <summary>
@@ -670,44 +611,38 @@ namespace OmakoiraMobileApp.Data
         public OmakoiraApp_Vastaustyyppi_AppMinimiVersio OmakoiraApp_MinimiVersio(OmakoiraApp_HakuParametrit_AppMinimiVersio Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_AppMinimiVersio returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_AppMinimiVersio>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_AppMinimiVersio>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueKoiralleHaettavissaOlevatValionarvot OmakoiraApp_LueKoiralleHaettavissaOlevatValionarvot(OmakoiraApp_HakuParametrit_LueKoiralleHaettavissaOlevatValionarvot Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueKoiralleHaettavissaOlevatValionarvot returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueKoiralleHaettavissaOlevatValionarvot>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueKoiralleHaettavissaOlevatValionarvot>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_LueValionarvohakemukset OmakoiraApp_LueValionarvohakemukset(OmakoiraApp_HakuParametrit_LueValionarvohakemukset Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_LueValionarvohakemukset returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_LueValionarvohakemukset>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_LueValionarvohakemukset>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_TallennaValionarvohakemus OmakoiraApp_TallennaValionarvohakemus(OmakoiraApp_HakuParametrit_TallennaValionarvohakemus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_TallennaValionarvohakemus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_TallennaValionarvohakemus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_TallennaValionarvohakemus>(wsName, Haku);
         }
         
 
         public OmakoiraApp_Vastaustyyppi_PoistaValionarvohakemus OmakoiraApp_PoistaValionarvohakemus(OmakoiraApp_HakuParametrit_PoistaValionarvohakemus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_PoistaValionarvohakemus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_PoistaValionarvohakemus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_PoistaValionarvohakemus>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_VoikoLähetteenUusia OmakoiraApp_VoikoLähetteenUusia(OmakoiraApp_HakuParametrit_VoikoLähetteenUusia Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_VoikoLähetteenUusia returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_VoikoLähetteenUusia>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_VoikoLähetteenUusia>(wsName, Haku);
         }
 
         /// <summary>
@@ -717,29 +652,25 @@ namespace OmakoiraMobileApp.Data
         public OmakoiraApp_VastausTyyppi_Base OmakoiraApp_TallennaKatoamisilmoituksetNotifikaatio(OmakoiraApp_HakuParametrit_TallennaKatoamisIlmoituksetNotificaatio Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_VastausTyyppi_Base returnValue = CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_VastausTyyppi_Base>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_UusiLähete OmakoiraApp_UusiLähete(OmakoiraApp_HakuParametrit_UusiLähete Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_UusiLähete returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_UusiLähete>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_UusiLähete>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_TeeKoiranOmistajailmoitus OmakoiraApp_TeeKoiranOmistajailmoitus(OmakoiraApp_HakuParametrit_TeeKoiranOmistajailmoitus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_TeeKoiranOmistajailmoitus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_TeeKoiranOmistajailmoitus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_TeeKoiranOmistajailmoitus>(wsName, Haku);
         }
 
         public OmakoiraApp_Vastaustyyppi_VarmistaValtuutusavaimetOmistajailmoitus OmakoiraApp_VarmistaValtuutusavaimetOmistajailmoitus(OmakoiraApp_HakuParametrit_VarmistaValtuutusavaimetOmistajailmoitus Haku)
         {
             string wsName = System.Reflection.MethodBase.GetCurrentMethod().Name;
-            OmakoiraApp_Vastaustyyppi_VarmistaValtuutusavaimetOmistajailmoitus returnValue = CallWebService<OmakoiraApp_Vastaustyyppi_VarmistaValtuutusavaimetOmistajailmoitus>(wsName, Haku);
-            return returnValue;
+            return CallWebService<OmakoiraApp_Vastaustyyppi_VarmistaValtuutusavaimetOmistajailmoitus>(wsName, Haku);
         }
 
         /// <summary>
@@ -750,9 +681,7 @@ namespace OmakoiraMobileApp.Data
         public Task<OmakoiraApp_PäiväkirjaMerkintä[]> OmakoiraApp_PäiväkirjaLue(OmakoiraAppHaku_LuePäiväkirjaMerkinnät Haku, int userId, string sessionId)
         {
             string wsName = "/OmakoiraMobiili/Paivakirja/Lue";
-            Task<OmakoiraApp_PäiväkirjaMerkintä[]> returnValue = CallWebService_New<OmakoiraApp_PäiväkirjaMerkintä[]>(wsName, Haku, HttpMethodType.GET, userId, sessionId);
-
-            return returnValue;
+            return CallWebService_New<OmakoiraApp_PäiväkirjaMerkintä[]>(wsName, Haku, HttpMethodType.GET, userId, sessionId);
         }
 
         /// <summary>
@@ -762,8 +691,7 @@ namespace OmakoiraMobileApp.Data
         public Task<int> OmakoiraApp_PäiväkirjaPoista(OmakoiraAppHaku_PäiväkirjaPoista Haku, int userId, string sessionId)
         {
             string wsName = "/OmakoiraMobiili/Paivakirja/Poista";
-            Task<int> returnValue = CallWebService_New<int>(wsName, Haku, HttpMethodType.GET, userId, sessionId);
-            return returnValue;
+            return CallWebService_New<int>(wsName, Haku, HttpMethodType.GET, userId, sessionId);
         }
 
         /// <summary>
@@ -773,8 +701,7 @@ namespace OmakoiraMobileApp.Data
         public Task<int> OmakoiraApp_PäiväkirjaTallenna(OmakoiraApp_PäiväkirjaMerkintä_TallennusTyyppi Haku, int userId, string sessionId)
         {
             string wsName = "/OmakoiraMobiili/Paivakirja/Tallenna";
-            Task<int> returnValue = CallWebService_New<int>(wsName, Haku, HttpMethodType.POST, userId, sessionId);
-            return returnValue;
+            return CallWebService_New<int>(wsName, Haku, HttpMethodType.POST, userId, sessionId);
         }
 
         /// <summary>
@@ -784,8 +711,7 @@ namespace OmakoiraMobileApp.Data
         public Task<OmakoiraApp_Maa[]> Omakoira_Maalista(OmakoiraAppHakuParametrit_Base Haku, int userId, string sessionId)
         {
             string wsName = "/Yleista/Maa/Lista";
-            Task<OmakoiraApp_Maa[]> returnValue = CallWebService_New<OmakoiraApp_Maa[]>(wsName, Haku, HttpMethodType.GET, userId, sessionId);
-            return returnValue;
+            return CallWebService_New<OmakoiraApp_Maa[]>(wsName, Haku, HttpMethodType.GET, userId, sessionId);
         }
 
         /// <summary>
