@@ -35,7 +35,7 @@ namespace OmakoiraMobileApp.Data
                     }
                     properties.Add(s);
                 }
-            return string.Join("&", properties.ToArray());
+            return string.Join("&", properties);
         }
     }
 

@@ -209,7 +209,7 @@ namespace OmakoiraMobileApp.Data
                 using HttpResponseMessage httpResponse = Task.Run(() => httpClient.SendAsync(httpRequest, HttpCompletionOption.ResponseContentRead)).Result;
 
                 // 1.) Bad Request, answer object is in content          
-                string answer_string = Task.Run(async ()=> await httpResponse.Content.ReadAsStringAsync()).Result;
+                string answer_string = Task.Run(() => httpResponse.Content.ReadAsStringAsync()).Result;
                 // The status is checked only after the body is read. A Bad Request body is still
                 // read, but the throw here discards it and the caller gets default(T).
                 httpResponse.EnsureSuccessStatusCode();
